@@ -38,8 +38,6 @@ public class instantiaaa : MonoBehaviour
         particles1.SetActive(true);
         // WaitForSeconds uses scaled time, so a timeScale of zero pauses the sequence.
         yield return new WaitForSeconds(0.5f);
-        particles1.SetActive(true);
-        yield return new WaitForSeconds(0.5f);
         particles2.SetActive(true);
         yield return new WaitForSeconds(0.5f);
         particles3.SetActive(true);
@@ -72,7 +70,7 @@ public class instantiaaa : MonoBehaviour
         yield return new WaitForSeconds(0.5f);
         particles17.SetActive(true);
         yield return new WaitForSeconds(0.5f);
-        // At full speed this runs 9.0 seconds after Start. Any unassigned field above throws and
+        // At full speed this runs 8.5 seconds after Start. Any unassigned field above throws and
         // skips every later activation.
         particles18.SetActive(true);
     }

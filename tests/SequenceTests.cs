@@ -20,7 +20,7 @@ public class SequenceTests
 
         var expected = new List<(float, string)> { (0f, "particles1") };
         for (int n = 2; n <= 18; n++)
-            expected.Add((n * 0.5f, "particles" + n));
+            expected.Add(((n - 1) * 0.5f, "particles" + n));
         Assert.Equal(expected, seen);
         Assert.False(script.cube.activeSelf);
     }
