@@ -18,8 +18,8 @@ public class SequenceTests
         var seen = new List<(float, string)>();
         Engine.Run(script, (time, obj) => seen.Add((time, obj.name)));
 
-        var expected = new List<(float, string)> { (0f, "particles1") };
-        for (int n = 2; n <= 18; n++)
+        var expected = new List<(float, string)>();
+        for (int n = 1; n <= 18; n++)
             expected.Add(((n - 1) * 0.5f, "particles" + n));
         Assert.Equal(expected, seen);
         Assert.False(script.cube.activeSelf);
